@@ -51,7 +51,6 @@ namespace IxdaTro
 
         public string GetSize()
         {
-            string Answer = null;
             string Filesize = "";
             if (bytes > 1024)
             {
@@ -60,7 +59,7 @@ namespace IxdaTro
 
                 Filesize = Kilobytes + " Kilobytes and " + Remainderbytes + " Bytes";
             }
-            return Answer;
+            return Filesize;
         }
        
     }
