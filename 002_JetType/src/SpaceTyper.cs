@@ -10,13 +10,13 @@ namespace JetType
 
         int points = 0;
         int damage = 0;
-        Image jet0 = Image.FromFile(@"res\space_typer\jet.png");
-        Image jet1 = Image.FromFile(@"res\space_typer\jet1.png");
-        Image jet2 = Image.FromFile(@"res\space_typer\jet2.png");
-        Image jet3 = Image.FromFile(@"res\space_typer\jet3.png");
-        Image jet4 = Image.FromFile(@"res\space_typer\jet4.png");
-        Image jet5 = Image.FromFile(@"res\space_typer\jet5.gif");
-        Image jet6 = Image.FromFile(@"res\space_typer\jet6.gif");
+        Image jet0 = Image.FromFile(@"res/space_typer/jet.png");
+        Image jet1 = Image.FromFile(@"res/space_typer/jet1.png");
+        Image jet2 = Image.FromFile(@"res/space_typer/jet2.png");
+        Image jet3 = Image.FromFile(@"res/space_typer/jet3.png");
+        Image jet4 = Image.FromFile(@"res/space_typer/jet4.png");
+        Image jet5 = Image.FromFile(@"res/space_typer/jet5.gif");
+        Image jet6 = Image.FromFile(@"res/space_typer/jet6.gif");
         TextBox words_txt = new TextBox();
 
         
