@@ -37,27 +37,30 @@ namespace JetType.Tests
             Assert.True(form.IsDisposed);
         }
 
-        // Opens ChangeSkills from Statistics, picks level, and closes it with OK or without.
-        void ChangeSkillLevel(int level, bool ok)
+        // Opens ChangeSkills from Statistics, picks level, and closes it with OK or without;
+        // returns the level it showed when it opened.
+        int ChangeSkillLevel(int level, bool ok)
         {
+            int shown = -1;
             statistics form = new statistics();
             form.Show();
             WhenOpen(f => f is ChangeSkills, f =>
             {
                 ComboBox levels = Find<ComboBox>(f, "comboBox1");
-                Assert.Equal(Properties.Settings.Default.AgeCategoryID, levels.SelectedIndex);
+                shown = levels.SelectedIndex;
                 levels.SelectedIndex = level;
                 if (ok) Find<Button>(f, "button1").PerformClick();
                 else f.Close();
             });
             Find<Button>(form, "button2").PerformClick();
             form.Close();
+            return shown;
         }
 
         [Fact]
         public void ChangeSkillsSavesTheLevelOnlyOnOk()
         {
-            ChangeSkillLevel(2, true);
+            Assert.Equal(0, ChangeSkillLevel(2, true));
             Assert.Equal(2, Properties.Settings.Default.AgeCategoryID);
 
             statistics reopened = new statistics();
@@ -67,7 +70,7 @@ namespace JetType.Tests
             game.Show();
             Assert.Equal("Skill Level: Intermediate", Text(game, "skills_lbl"));
 
-            ChangeSkillLevel(3, false);
+            Assert.Equal(2, ChangeSkillLevel(3, false));
             Assert.Equal(2, Properties.Settings.Default.AgeCategoryID);
         }
     }
