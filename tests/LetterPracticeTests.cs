@@ -79,6 +79,11 @@ namespace JetType.Tests
 
             Assert.Equal(3, Field(form, "wrongcount"));
             Assert.Equal(2, Field(form, "backspacecount"));
+
+            // A paste that runs past the 50-character line is a mistake, not a crash.
+            box.Text = line + "@";
+            Assert.Equal(Color.Red, box.ForeColor);
+            Assert.Equal(4, Field(form, "wrongcount"));
         }
 
         [Fact]

@@ -162,7 +162,7 @@ namespace JetType
             else
             {
                 //If the result was correct, highlight blue
-                if (label2.Text.Remove(textBox1.Text.Length, 50 - textBox1.Text.Length) //If the emitted characters within the sentence is equal to that of userinput 
+                if (textBox1.Text.Length < 50 && label2.Text.Remove(textBox1.Text.Length, 50 - textBox1.Text.Length) //If the emitted characters within the sentence is equal to that of userinput 
                     .ToString() == textBox1.Text) 
                     textBox1.ForeColor = Color.DeepSkyBlue;
                 else
