@@ -50,21 +50,21 @@ namespace JetType
                 //Generates the letters
                 Random random = new Random();
 
-                // Random.Next excludes its upper bound, so case 0 draws 10 to 33 and case 3 draws
-                // 0 to 84.
+                // Random.Next excludes its upper bound, so case 0 draws 10 to 34 and case 3 draws
+                // 0 to 85.
                 switch (JetType.Properties.Settings.Default.AgeCategoryID)
                 {
                     case 0: //Children (primary school)
-                        random_num = random.Next(10, 34);
+                        random_num = random.Next(10, 35);
                         break;
                     case 1: //Older children (secondary school)
-                        random_num = random.Next(10, 59);
+                        random_num = random.Next(10, 60);
                         break;
                     case 2: //Youth (college)
-                        random_num = random.Next(0, 59);
+                        random_num = random.Next(0, 60);
                         break;
                     case 3: //Adults and senorities
-                        random_num = random.Next(0, 85);
+                        random_num = random.Next(0, 86);
                         break;
                 }
 
