@@ -112,6 +112,7 @@ namespace JetType
                 points -= 100;
                 points_txt.Text = points.ToString() + " " + "points";
                 Message = "Damaged";
+                count = 0;
                 notifylabel.BackColor = Color.Red;
                 notifyTimer.Start();
                 damage++;
@@ -186,6 +187,7 @@ namespace JetType
                 x = defaultx;
                 
                 Message = "Blockade Neutralized";
+                count = 0;
                 notifylabel.BackColor = Color.DeepSkyBlue;
                 notifyTimer.Start();
                 correctcount++;
