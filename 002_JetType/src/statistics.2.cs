@@ -75,6 +75,7 @@ namespace JetType {
             // The labels are filled only on Load, so a level changed in this dialog shows only
             // when this window is opened again.
             change_skills.ShowDialog();
+            change_skills.Dispose();
         }
     }
 }
