@@ -27,7 +27,7 @@ namespace JetType.Tests
             Assert.True(box.Enabled);
 
             box.Text = line.Substring(0, 10) + "@";
-            Call(form, "textBox1_KeyDowned", box, new KeyEventArgs(Keys.Back));
+            Call(form, "textBox1_KeyDown", box, new KeyEventArgs(Keys.Back));
             box.Text = line.Substring(0, 10);
             for (int tick = 0; tick < 100; tick++)
                 Call(form, "timer2_Tick");
@@ -70,12 +70,12 @@ namespace JetType.Tests
             box.Text = "@";
             Assert.Equal(Color.Red, box.ForeColor);
             box.Text = "@" + line[1];
-            Call(form, "textBox1_KeyDowned", box, new KeyEventArgs(Keys.Back));
+            Call(form, "textBox1_KeyDown", box, new KeyEventArgs(Keys.Back));
             box.Text = "@";
-            Call(form, "textBox1_KeyDowned", box, new KeyEventArgs(Keys.Back));
+            Call(form, "textBox1_KeyDown", box, new KeyEventArgs(Keys.Back));
             box.Text = "";
             Assert.Equal(Color.DeepSkyBlue, box.ForeColor);
-            Call(form, "textBox1_KeyDowned", box, new KeyEventArgs(Keys.A));
+            Call(form, "textBox1_KeyDown", box, new KeyEventArgs(Keys.A));
 
             Assert.Equal(3, Field(form, "wrongcount"));
             Assert.Equal(2, Field(form, "backspacecount"));

@@ -132,7 +132,7 @@ namespace JetType
             label3.Text = Math.Round(count2, 1).ToString() + " s";
         }
 
-        private void textBox1_KeyDowned(object sender, KeyEventArgs e)
+        private void textBox1_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyDown repeats while the key is held, so holding backspace adds one per repeat,
             // even when the box is empty.
