@@ -26,27 +26,23 @@ namespace IxdaTro
         {
             // Long division truncates toward zero, dropping any remainder: 1536 bytes gives 1, and
             // -1536 gives -1.
-            int TotalKB = Convert.ToInt32(bytes / 1024);
-            return TotalKB;
+            return Convert.ToInt32(bytes / 1024);
         }
 
         public int GetMegabytes()
         {
             // Each step divides by 1024 again, so 3,145,728 bytes gives 3.
-            int TotalMB = Convert.ToInt32(bytes / 1024 / 1024);
-            return TotalMB;
+            return Convert.ToInt32(bytes / 1024 / 1024);
         }
 
         public int GetGigabytes()
         {
-            int TotalGB = Convert.ToInt32(bytes / 1024 / 1024 / 1024);
-            return TotalGB;
+            return Convert.ToInt32(bytes / 1024 / 1024 / 1024);
         }
 
         public int GetTerabytes()
         {
-            int TotalTB = Convert.ToInt32(bytes / 1024 / 1024 / 1024 / 1024);
-            return TotalTB;
+            return Convert.ToInt32(bytes / 1024 / 1024 / 1024 / 1024);
         }
 
         public string GetSize()
